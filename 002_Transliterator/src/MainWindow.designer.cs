@@ -1,0 +1,11 @@
+using MonoMac.Foundation;
+
+namespace Transliterator
+{
+	partial class MainWindow
+	{
+		void ReleaseDesignerOutlets ()
+		{
+		}
+	}
+}
