@@ -67,8 +67,7 @@ namespace Transliterator
             aListOfChars.Add(SArabic.Sadi_Sad);
             s = ReplaceCharacter(oldS, aListOfChars, SHebrew.Sadi);            
             s = ReplaceCharacter(s, SArabic.Shin, SHebrew.Shin);
-            // Sin goes to Samekh and Shin goes to Shin. This is the reverse of the Hebrew to
-            // Arabic pairing, where both go to Sin.
+            // Sin goes to Samekh and Shin goes to Shin, as in the Hebrew to Arabic pairing.
             s = ReplaceCharacter(s, SArabic.Sin, SHebrew.Samekh);
             
             oldS = s;

@@ -29,9 +29,7 @@ namespace Transliterator
             s = ReplaceCharacter(s, SHebrew.Quf, SArabic.Quf);
             s = ReplaceCharacter(s, SHebrew.Resh, SArabic.Resh);
             s = ReplaceCharacter(s, SHebrew.Sadi, SArabic.Sadi_Sad);
-            // Shin and Samekh both become Arabic Sin, so the two cannot be told apart after
-            // transliteration.
-            s = ReplaceCharacter(s, SHebrew.Shin, SArabic.Sin);
+            s = ReplaceCharacter(s, SHebrew.Shin, SArabic.Shin);
             s = ReplaceCharacter(s, SHebrew.Samekh, SArabic.Sin);
             s = ReplaceCharacter(s, SHebrew.Taw, SArabic.Taw);
             s = ReplaceCharacter(s, SHebrew.Tet, SArabic.Tet);

@@ -106,6 +106,7 @@ namespace Transliterator
 		void Paste (NSButton sender){
 			NSPasteboard pb = NSPasteboard.GeneralPasteboard;
 			textOriginalText.StringValue = pb.GetStringForType ("text");
+			Transliterate ();
 		}
 		[Action ("OriginalText:")]
 		void OriginalText (NSTextField sender){
