@@ -91,6 +91,13 @@ namespace Transliterator.Tests
         }
 
         [Fact]
+        public void PasteWithNoTextOnPasteboardKeepsSource()
+        {
+            string sWindow = LastWindow(Run("choose popOriginalScript Hebrew", "type textOriginalText שלום", "click Paste"));
+            Assert.Contains("textOriginalText: \"שלום\" Right\n", sWindow);
+        }
+
+        [Fact]
         public void ClosingTheWindowQuits()
         {
             string sOutput = Run("close", "type textOriginalText never read");

@@ -18,22 +18,22 @@ namespace Transliterator
         }
         
         /// <summary>
-        /// Replaces a final form only when it is followed by a space or sits at the end of the
-        /// string ('$' is a regex anchor here). A final form followed by punctuation or a newline
-        /// is left unchanged.
+        /// Turns a normal letter into its final form only when it is followed by a space or sits at
+        /// the end of the string ('$' is a regex anchor here). A letter followed by punctuation or a
+        /// newline is left unchanged.
         /// </summary>
         public string Sofit(string s)
         {
-            s = ReplaceCharacters(s, Kaf_Sofit.ToString() + ' ', Kaf.ToString() + ' ');
-            s = ReplaceCharacters(s, Kaf_Sofit.ToString() + '$', Kaf.ToString());
-            s = ReplaceCharacters(s, Mem_Sofit.ToString() + ' ', Mem.ToString() + ' ');
-            s = ReplaceCharacters(s, Mem_Sofit.ToString() + '$', Mem.ToString());
-            s = ReplaceCharacters(s, Nun_Sofit.ToString() + ' ', Nun.ToString() + ' ');
-            s = ReplaceCharacters(s, Nun_Sofit.ToString() + '$', Nun.ToString());
-            s = ReplaceCharacters(s, Pe_Sofit.ToString() + ' ', Pe.ToString() + ' ');
-            s = ReplaceCharacters(s, Pe_Sofit.ToString() + '$', Pe.ToString());
-            s = ReplaceCharacters(s, Sadi_Sofit.ToString() + ' ', Sadi.ToString() + ' ');
-            s = ReplaceCharacters(s, Sadi_Sofit.ToString() + '$', Sadi.ToString());
+            s = ReplaceCharacters(s, Kaf.ToString() + ' ', Kaf_Sofit.ToString() + ' ');
+            s = ReplaceCharacters(s, Kaf.ToString() + '$', Kaf_Sofit.ToString());
+            s = ReplaceCharacters(s, Mem.ToString() + ' ', Mem_Sofit.ToString() + ' ');
+            s = ReplaceCharacters(s, Mem.ToString() + '$', Mem_Sofit.ToString());
+            s = ReplaceCharacters(s, Nun.ToString() + ' ', Nun_Sofit.ToString() + ' ');
+            s = ReplaceCharacters(s, Nun.ToString() + '$', Nun_Sofit.ToString());
+            s = ReplaceCharacters(s, Pe.ToString() + ' ', Pe_Sofit.ToString() + ' ');
+            s = ReplaceCharacters(s, Pe.ToString() + '$', Pe_Sofit.ToString());
+            s = ReplaceCharacters(s, Sadi.ToString() + ' ', Sadi_Sofit.ToString() + ' ');
+            s = ReplaceCharacters(s, Sadi.ToString() + '$', Sadi_Sofit.ToString());
             return s;
         }
     }

@@ -87,6 +87,9 @@ namespace Transliterator
 			// The target list is rebuilt on a source change, which resets its selection to the
 			// first allowed script.
 			ConfigurePopUpButton (popTransliteratedScript, popOriginalScript.Title);
+			if (popTransliteratedScript.ItemCount > 0) {
+				ConfigureWritingDirection (textTransliteratedText, popTransliteratedScript.Title);
+			}
 			ConfigureWritingDirection (textOriginalText, popOriginalScript.Title);
 			Transliterate ();
 		}
@@ -100,12 +103,12 @@ namespace Transliterator
 			NSPasteboard pb = NSPasteboard.GeneralPasteboard;
 			pb.ClearContents ();
 			// The result replaces whatever the general pasteboard held.
-			pb.SetStringForType (textTransliteratedText.StringValue, "text");
+			pb.SetStringForType (textTransliteratedText.StringValue, NSPasteboard.NSPasteboardTypeString);
 		}
 		[Action ("Paste:")]
 		void Paste (NSButton sender){
 			NSPasteboard pb = NSPasteboard.GeneralPasteboard;
-			textOriginalText.StringValue = pb.GetStringForType ("text");
+			textOriginalText.StringValue = pb.GetStringForType (NSPasteboard.NSPasteboardTypeString) ?? textOriginalText.StringValue;
 			Transliterate ();
 		}
 		[Action ("OriginalText:")]

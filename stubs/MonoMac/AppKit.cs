@@ -248,6 +248,7 @@ namespace MonoMac.AppKit
 	public class NSPasteboard : NSObject
 	{
 		public static NSPasteboard GeneralPasteboard { get; } = new NSPasteboard ();
+		public static string NSPasteboardTypeString { get; } = "public.utf8-plain-text";
 		Dictionary<string, string> strings = new Dictionary<string, string> ();
 
 		public void ClearContents ()
