@@ -130,9 +130,7 @@ namespace Transliterator
 			// "RL" marks a right-to-left script.
 			if (transliteration.dictScripts[sScript].Equals ("RL")) {
 				textField.Alignment = NSTextAlignment.Right;
-				textField.Alignment = NSTextAlignment.Right;
 			} else {
-				textField.Alignment = NSTextAlignment.Left;
 				textField.Alignment = NSTextAlignment.Left;
 			}
 			// Focus moves to the realigned field.
